@@ -17,7 +17,7 @@ public class enemy_spawner_reverse : MonoBehaviour
 		enemy_car_script = new car_AI[enemies.Length];
 		
 		int i = 0;
-		foreach (GameObject cars in enemies) {
+		foreach (GameObject car in enemies) {
 			enemy_car_script [i] = enemies [i].GetComponent<car_AI> ();
 			i++;
 		}
